@@ -14,16 +14,16 @@ namespace d_clock
         public CheckBox availabled = new CheckBox();
 
         //日本語URL
-        public string info = "https://updateservice.example/app2/d-clock039-non/info.txt";
-        public string enable = "https://updateservice.example/app2/d-clock039-non/enable.txt";
-        public string link = "https://updateservice.example/app2/d-clock039-non/link.txt";
-        public string news = "https://updateservice.example/app2/d-clock039-non/news.txt";
+        public string info = Properties.Settings.Default.update_server + "app2/d-clock039-non/info.txt";
+        public string enable = Properties.Settings.Default.update_server + "app2/d-clock039-non/enable.txt";
+        public string link = Properties.Settings.Default.update_server + "app2/d-clock039-non/link.txt";
+        public string news = Properties.Settings.Default.update_server + "app2/d-clock039-non/news.txt";
 
         //英語URL
-        public string en_info = "https://updateservice.example/app2-en/d-clock039-non/info.txt";
-        public string en_enable = "https://updateservice.example/app2-en/d-clock039-non/enable.txt";
-        public string en_link = "https://updateservice.example/app2-en/d-clock039-non/link.txt";
-        public string en_news = "https://updateservice.example/app2-en/d-clock039-non/news.txt";
+        public string en_info = Properties.Settings.Default.update_server + "app2-en/d-clock039-non/info.txt";
+        public string en_enable = Properties.Settings.Default.update_server + "app2-en/d-clock039-non/enable.txt";
+        public string en_link = Properties.Settings.Default.update_server + "app2-en/d-clock039-non/link.txt";
+        public string en_news = Properties.Settings.Default.update_server + "app2-en/d-clock039-non/news.txt";
 
         public update_check()
         {
