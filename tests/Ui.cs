@@ -56,9 +56,37 @@ namespace d_clock.Tests
 			}
 		}
 
-		public static void Call(object form, string method, EventArgs e = null)
+		public static void Call(object form, string method, EventArgs e = null, object sender = null)
 		{
-			form.GetType().GetMethod(method, All).Invoke(form, new object[] { form, e ?? EventArgs.Empty });
+			form.GetType().GetMethod(method, All).Invoke(form, new object[] { sender ?? form, e ?? EventArgs.Empty });
+		}
+
+		/// <summary>
+		/// Runs open, which shows a modal dialog, hands that dialog to inspect and closes it from a
+		/// timer in its message loop; returns it, or null when none showed.
+		/// </summary>
+		public static Form Modal(Action open, Action<Form> inspect = null)
+		{
+			Form shown = null;
+			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+			timer.Tick += (sender, e) =>
+			{
+				foreach (Form form in Application.OpenForms)
+				{
+					if (form.Modal)
+					{
+						timer.Stop();
+						shown = form;
+						inspect?.Invoke(form);
+						form.Close();
+						return;
+					}
+				}
+			};
+			timer.Start();
+			open();
+			timer.Dispose();
+			return shown;
 		}
 
 		public static void Pump(Func<bool> done, int milliseconds = 5000)
