@@ -890,7 +890,6 @@ namespace d_clock
 				this.Region = new Region(graphicsPath);
 				if (角丸にするToolStripMenuItem.Checked is true)
 				{
-					this.Region.Dispose();
 					Settings.Default.kadomaru = true;
 					Settings.Default.Save();
 				}

@@ -231,7 +231,10 @@ namespace d_clock.Tests
 			custom form = Open();
 			Ui.Click(form, "角丸にするToolStripMenuItem");
 			Assert.True(Settings.Default.kadomaru);
-			Assert.NotNull(form.Region);
+			using (Graphics graphics = form.CreateGraphics())
+			{
+				Assert.Equal(new RectangleF(0, 0, form.Width, form.Height), form.Region.GetBounds(graphics));
+			}
 			form.Dispose();
 
 			form = Open();
