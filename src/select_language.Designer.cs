@@ -42,7 +42,7 @@ namespace d_clock
 			this.button1.Name = "button1";
 			this.button1.Size = new System.Drawing.Size(120, 30);
 			this.button1.Text = "日本語";
-			this.button1.Click += new System.EventHandler(this.button1_Click);
+			this.button1.Click += new System.EventHandler(this.button_Click);
 			// 
 			// button2
 			// 
@@ -50,7 +50,7 @@ namespace d_clock
 			this.button2.Name = "button2";
 			this.button2.Size = new System.Drawing.Size(120, 30);
 			this.button2.Text = "English";
-			this.button2.Click += new System.EventHandler(this.button2_Click);
+			this.button2.Click += new System.EventHandler(this.button_Click);
 			// 
 			// label4
 			// 

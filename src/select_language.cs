@@ -15,19 +15,13 @@ namespace d_clock
 			InitializeComponent();
 		}
 
-		private void button1_Click(object sender, EventArgs e)
+		/// <summary>
+		/// button1 chooses Japanese, button2 English.
+		/// </summary>
+		private void button_Click(object sender, EventArgs e)
 		{
-			Settings.Default.jp_lng = true;
-			Settings.Default.en_lng = false;
-			Settings.Default.select_language = true;
-			Settings.Default.Save();
-			this.Close();
-		}
-
-		private void button2_Click(object sender, EventArgs e)
-		{
-			Settings.Default.jp_lng = false;
-			Settings.Default.en_lng = true;
+			Settings.Default.jp_lng = sender == button1;
+			Settings.Default.en_lng = sender == button2;
 			Settings.Default.select_language = true;
 			Settings.Default.Save();
 			this.Close();
