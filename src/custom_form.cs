@@ -492,6 +492,8 @@ namespace d_clock
 			{
 				WebClient client = new WebClient();
 				var stream = client.OpenRead("https://updateservice.example/deswig/danda/v2-6.txt");
+				stream.Close();
+				client.Dispose();
 				linkLabel1.Visible = true;
 			}
 			catch
@@ -870,6 +872,7 @@ namespace d_clock
 			{
 				var depth = 17;
 				var depth2 = depth * 2;//直径の計算
+				graphicsPath.Reset();
 
 				//左上
 				graphicsPath.AddPie(0, 0, depth2, depth2, 180, 90);
