@@ -265,13 +265,20 @@ namespace d_clock.Tests
 			Point drop = form.PointToScreen(new Point(100, 60));
 			Ui.Call(form, "clockdrag_dragover", new DragEventArgs(null, 0, drop.X, drop.Y, DragDropEffects.All, DragDropEffects.Move), time);
 			Point moved = time.Location;
+			Label seconds = Ui.Get<Label>(form, "label5");
+			Ui.Call(form, "clockdrag_dragover4", new DragEventArgs(null, 0, drop.X + 40, drop.Y, DragDropEffects.All, DragDropEffects.Move), seconds);
+			Point secondsMoved = seconds.Location;
+			form.Size = new Size(form.Width - 60, form.Height - 10);
 			Ui.Click(form, "ロック解除ToolStripMenuItem");
 			Assert.False(time.AllowDrop);
 			Assert.Equal(FormBorderStyle.None, form.FormBorderStyle);
 			Assert.True(corners.Enabled);
 			Assert.True(corners.Checked);
+			Assert.True(form.Region.IsVisible(form.Width / 2, form.Height / 2));
+			Assert.False(form.Region.IsVisible(form.Width - 1, 0));
 			Settings.Default.Reload();
 			Assert.Equal(moved, Settings.Default.l2loc);
+			Assert.Equal(secondsMoved, Settings.Default.l5loc);
 			Assert.True(Settings.Default.kadomaru);
 
 			form.Dispose();
