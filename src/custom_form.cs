@@ -29,23 +29,23 @@ namespace d_clock
 		private readonly CultureInfo jp = new CultureInfo("ja-JP", false);
 		Point mousePoint;
 		DateTime datetime2 = DateTime.Now;
-		int flg3;
+		int lock_clicks;
 		/// <summary>
 		/// Set while unlocked when rounded corners had to be dropped, so locking restores them.
 		/// </summary>
-		readonly CheckBox cbox02 = new CheckBox();
+		readonly CheckBox kadomaru_restore = new CheckBox();
 		bool mouseDounFLG;
 		private readonly CheckBox gpflg = new CheckBox();
 		readonly GraphicsPath graphicsPath = new GraphicsPath();
 		/// <summary>
-		/// Click counters: flg2 for rounded corners, flg3 for the lock item. Each branches to a
-		/// restart dialog at exactly 9.
+		/// Click counters: kadomaru_clicks for rounded corners, lock_clicks for the lock item. Each
+		/// branches to a restart dialog at exactly 9.
 		/// </summary>
-		int flg2;
+		int kadomaru_clicks;
 		/// <summary>
 		/// Only the 50th click opens the form; later clicks do nothing.
 		/// </summary>
-		int secret01;
+		int customize_clicks;
 
 		public custom()
 		{
@@ -690,8 +690,8 @@ namespace d_clock
 		{
 
 			// Rounded corners are switched off while unlocked so the resized window isn't clipped.
-			// The setting is put back to true and cbox02 records that they must be reapplied on
-			// lock.
+			// The setting is put back to true and kadomaru_restore records that they must be reapplied
+			// on lock.
 			if (角丸にするToolStripMenuItem.Checked == true)
 			{
 				角丸にするToolStripMenuItem.Checked = false;
@@ -707,7 +707,7 @@ namespace d_clock
 				角丸にするToolStripMenuItem_Click(sender, e);
 				Settings.Default.kadomaru = true;
 				Settings.Default.Save();
-				cbox02.Checked = true;
+				kadomaru_restore.Checked = true;
 			}
 
 			// The item stays disabled until locking re-enables it.
@@ -715,9 +715,9 @@ namespace d_clock
 
 			// The ninth toggle in a session takes the Info restart branch instead of locking or
 			// unlocking.
-			flg3++;
+			lock_clicks++;
 			Info info = new Info();
-			if (flg3 == 9)
+			if (lock_clicks == 9)
 			{
 				info.restart(sender, e);
 				info.ShowDialog();
@@ -771,18 +771,18 @@ namespace d_clock
 					Bounds = Settings.Default.minibds;
 
 					// An empty Region() is infinite, so it removes any clipping.
-					if (cbox02.Checked is  false)
+					if (kadomaru_restore.Checked is false)
 					{
 						Region = new Region();
 					}
 					// Reapplies the corners against the size chosen while unlocked.
-					if (cbox02.Checked == true)
+					if (kadomaru_restore.Checked == true)
 					{
 						角丸にするToolStripMenuItem.Checked = true;
 						角丸にするToolStripMenuItem.Text = "角丸にする";
 						Settings.Default.kadomaru = true;
 						角丸にするToolStripMenuItem_Click(sender, e);
-						cbox02.Checked = false;
+						kadomaru_restore.Checked = false;
 					}
 					角丸にするToolStripMenuItem.Enabled = true;
 					Settings.Default.Save();
@@ -855,13 +855,13 @@ namespace d_clock
 		/// Builds a rounded clip with radius 17 (diameter 34): four quarter pies for the corners
 		/// plus three rectangles for the rest. For a 300x120 window the middle band is
 		/// (17,0,266,120) and the side strips are (0,17,17,86) and (283,17,17,86). Every call,
-		/// including the direct ones from Load and the lock item, counts toward flg2.
+		/// including the direct ones from Load and the lock item, counts toward kadomaru_clicks.
 		/// </summary>
 		private void 角丸にするToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 
-			flg2++;
-			if (flg2 == 9)
+			kadomaru_clicks++;
+			if (kadomaru_clicks == 9)
 			{
 				Info info = new Info();
 				info.restart(sender, e);
@@ -952,8 +952,8 @@ namespace d_clock
 
 		private void カスタマイズToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			secret01++;
-			if (secret01 == 50)
+			customize_clicks++;
+			if (customize_clicks == 50)
 			{
 				Sercret form = new Sercret();
 				form.ShowDialog();
