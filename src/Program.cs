@@ -53,7 +53,7 @@ namespace d_clock
                 // is Japanese or English; other languages keep the current UI culture.
                 if (Properties.Settings.Default.kiyaku == false)
                 {
-                    string twoLetterISOLanguageName = System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName.ToString();
+                    string twoLetterISOLanguageName = System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName;
                     if (twoLetterISOLanguageName == "ja")
                     {
                         System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("ja-JP");

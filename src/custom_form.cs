@@ -60,7 +60,6 @@ namespace d_clock
 			this.label2.ForeColor = Settings.Default.fontcolor;
 			this.label3.ForeColor = Settings.Default.datefontcolor;
 			this.label4.ForeColor = Settings.Default.datefontcolor;
-			this.label4.ForeColor = Settings.Default.datefontcolor;
 			this.label5.ForeColor = Settings.Default.sec_fontcolor;
 			this.label3.Location = Settings.Default.l3loc2;
 			this.label4.Location = Settings.Default.l4loc2;
@@ -92,7 +91,6 @@ namespace d_clock
 						this.BackColor = System.Drawing.Color.Black;
 						this.label2.ForeColor = System.Drawing.Color.White;
 						this.label3.ForeColor = System.Drawing.Color.White;
-						this.label4.ForeColor = System.Drawing.Color.White;
 						this.label4.ForeColor = System.Drawing.Color.White;
 						this.label5.ForeColor = System.Drawing.Color.White;
 						this.linkLabel1.ForeColor = System.Drawing.Color.White;
@@ -415,7 +413,6 @@ namespace d_clock
 			// RestoreBounds, the normal-state rectangle even when minimized.
 			if (!Settings.Default.reset)
 			{
-				Settings.Default.minibds = this.Bounds;
 				Settings.Default.minibds = this.RestoreBounds;
 				Settings.Default.Save();
 			}
@@ -676,7 +673,6 @@ namespace d_clock
 		/// </summary>
 		private void panel1_MouseLeave(object sender, EventArgs e)
 		{
-			Settings.Default.minibds = this.Bounds;
 			Settings.Default.minibds = this.RestoreBounds;
 			Settings.Default.Save();
 		}
@@ -750,15 +746,8 @@ namespace d_clock
 					label3.AllowDrop = false;
 					label4.AllowDrop = false;
 					label5.AllowDrop = false;
-					int wd;
-					int hd;
-					wd = Size.Width;
-					hd = Size.Height;
-
 					this.Cursor = DefaultCursor;
 
-					wd = Size.Width;
-					hd = Size.Height;
 					this.FormBorderStyle = FormBorderStyle.None;
 
 					Settings.Default.l3loc2 = label3.Location;
@@ -766,7 +755,6 @@ namespace d_clock
 					Settings.Default.l2loc = label2.Location;
 					Settings.Default.Save();
 
-					Settings.Default.minibds = this.Bounds;
 					Settings.Default.minibds = this.RestoreBounds;
 					Bounds = Settings.Default.minibds;
 
@@ -804,7 +792,7 @@ namespace d_clock
 		{
 			if (mouseDounFLG)
 			{
-				var control = ((Label)sender);
+				var control = (Label)sender;
 				control.DoDragDrop(control, DragDropEffects.All);
 				mouseDounFLG = false;
 			}
